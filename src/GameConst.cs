@@ -16,7 +16,7 @@ public class GameConst
     //-------------------------------------
     public const int kMaxEmblemList = 20;
     /// <summary>
-    /// Emblem type ids are numbered from 400, so subtract this value to get a zero-based emblem
+    /// Emblem type ids are numbered from 400, so subtract this value to get a one-based emblem
     /// type.
     /// </summary>
     public const int kEmblemTypeStartIdx = 400;

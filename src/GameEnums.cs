@@ -230,7 +230,7 @@ public class GameEnum
         seria_city_one = 1031001,                     // 1구획
         seria_city_two = 1032001,                     // 2구획
         /// <summary>
-        /// The second digit steps by one between the sections: 1031001, 1032001, 1033001.
+        /// The fourth digit steps by one between the sections: 1031001, 1032001, 1033001.
         /// </summary>
         seria_city_three = 1033001, 
     }
@@ -1282,7 +1282,7 @@ public enum ClearGrade
     active = 2,                                       // 액티브
 }
     /// <summary>
-    /// The city entries step by one in the third digit: 1011001, 1012001, 1013001. city_guild does
+    /// The city entries step by one in the fourth digit: 1011001, 1012001, 1013001. city_guild does
     /// not follow that step. Compare these values exactly and do not compute one from another.
     /// </summary>
     public enum stageType
