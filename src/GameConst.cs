@@ -31,7 +31,7 @@ public class GameConst
     /// The value is in 100-nanosecond ticks, as used by DateTime and TimeSpan: 60 × 10,000,000
     /// ticks is 600,000,000, which is one minute.
     /// </summary>
-    public const long kMonsterCardRefreshLimitTime = 60L * 10000000; //1분
+    public const long kMonsterCardRefreshLimitTime = 60L * System.TimeSpan.TicksPerSecond; //1분
 
     //----------------------------------------------
     //---------------------------------
