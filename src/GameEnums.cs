@@ -300,8 +300,7 @@ public class GameEnum
     public enum TownPositionType
     {
         /// <summary>
-        /// According to the existing comments, every case except PORTAL_TO_TOWN uses the cached
-        /// position information.
+        /// Every case except PORTAL_TO_TOWN uses the cached position information.
         /// </summary>
         WORLD_TO_TOWN = 1, // 월드 -> 타운(캐시정보 사용)
         SERIA_TO_TOWN,     // 세리아 -> 타운(캐시정보 사용)
@@ -406,7 +405,7 @@ public class GameEnum
     }
 
     /// <summary>
-    /// Per the existing comment, these numbers correspond to the skill_type column. None = 0, IK =
+    /// These numbers correspond to the skill_type column. None = 0, IK =
     /// 1, Groggy = 2 come from their order, so inserting a member shifts the numbers away from that
     /// column.
     /// </summary>
@@ -681,7 +680,7 @@ public enum ClearGrade
         resist_dark = 362,                                // 대 어둠 속성 저항
         resist_light = 372,                               // 대 빛 속성 저항
         /// <summary>
-        /// According to its comment, this entry also covers the fire attribute. The single-element
+        /// This entry also covers the fire attribute. The single-element
         /// entries above remain separate values.
         /// </summary>
         resist_all_element = 382,                         // 대 모든 속성 저항(화속성적용포함)
@@ -1118,8 +1117,8 @@ public enum ClearGrade
     }
     
     /// <summary>
-    /// According to their comments, cooltime and daily_cooltime are charge timers and not
-    /// currencies. They are listed here with the currencies.
+    /// cooltime and daily_cooltime are charge timers and not currencies. They are listed here with
+    /// the currencies.
     /// </summary>
     public enum product_info_price_type
 {
@@ -1355,8 +1354,8 @@ public enum ClearGrade
         step6_seq5_inven_back_click = 4105,                   // Step6 Seq5 "파괴 뒤로가기(뒤로가기, 화살표(아래))", 뒤로 가기 클릭
         step6_seq6_inven_close_click = 4106,                  // Step6 Seq6 "파괴 확인(중앙 말풍선, 확인버튼, 화살표(아래))", 인벤토리 닫기 클릭
         /// <summary>
-        /// This second step6 group continues the step6 guide from seq7 onward, as its own comments
-        /// say. It has its own 42xx values, separate from the 41xx group above.
+        /// This second step6 group continues the step6 guide from seq7 onward. It has its own 42xx
+        /// values, separate from the 41xx group above.
         /// </summary>
         step6_seq1_inven_equip_weapon_click = 4201,           //  Step6 Seq7 "강화 무기 선택(아이템 하이라이트, 화살표(좌측))", 앙카도다이츠 클릭
         step6_seq2_inven_equip_weapon_enchant_click = 4202,   // Step6 Seq8 "강화 버튼(강화 버튼, 화살표(위))", 장비 강화 버튼
